@@ -60,9 +60,14 @@ unsafe partial class Module
 	[SuppressUnmanagedCodeSecurity]
 	public extern static uint _WinMainCRTStartup();
 
+	[System.STAThread]
+	public static int Main()
+	{
+		return WinMain(null, null, null, 10);
+	}
+
 	public static int WinMain(HINSTANCE__* hInstance, HINSTANCE__* hPrevInstance, sbyte* lpCmdLine, int nCmdShow)
 	{
-		System.Threading.Thread.CurrentThread.ApartmentState = System.Threading.ApartmentState.STA;
 		Application.Run(new sama.SAMAMainForm());
 		return 0;
 	}
@@ -209,9 +214,35 @@ unsafe partial class Module
 	{
 	}
 
+	public static void gr(SavefileMemorySource* source)
+	{
+		// "BLOCK"
+		byte* marker = stackalloc byte[5] { 66, 76, 79, 67, 75 };
+		byte* view = (byte*)*(int*)((byte*)source + 8);
+		uint size = *(uint*)((byte*)source + 12);
+		uint index = 0;
+		for (uint offset = 0; index < 28 && offset + 5 <= size; offset++)
+		{
+			if (memcmp(view + offset, marker, 5) == 0)
+			{
+				*(uint*)((byte*)source + 24 + index * 4) = offset;
+				index++;
+			}
+		}
+		for (; index < 28; index++)
+		{
+			*(uint*)((byte*)source + 24 + index * 4) = 0xffffffff;
+		}
+	}
+
 	// ScriptHeader
 	public static void gt(ScriptHeader* header)
 	{
+	}
+
+	public static ScriptHeader* gu(ScriptHeader* header)
+	{
+		return *(uint*)header == 0 ? header : null;
 	}
 
 	public static byte* gw(ScriptHeader* header)
