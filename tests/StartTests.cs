@@ -12,10 +12,16 @@ public class StartTests
   string[] tabs = null, menu = null;
   Color[] images = null;
   bool mapPicture = false, blank = false;
+  int ticks = 0;
   Timer timer = new Timer { Interval = 100 };
   timer.Tick += (sender, e) =>
   {
-   timer.Stop();
+   if (ticks++ > 0)
+   {
+    // Exit left the form open: end the test's message loop.
+    Application.ExitThread();
+    return;
+   }
    shown = Application.OpenForms.OfType<sama.SAMAMainForm>().Single();
    tabs = Savefile.Get<TabControl>(shown, "tabControl").TabPages.Cast<TabPage>().Select(page => page.Text).ToArray();
    menu = Savefile.Get<MenuItem>(shown, "fileMenuItem").MenuItems.Cast<MenuItem>().Select(item => item.Text).ToArray();
@@ -29,6 +35,7 @@ public class StartTests
   Assert.Equal(0, Module.WinMain(null, null, null, 10));
 
   timer.Dispose();
+  Assert.Equal(1, ticks);
   Assert.True(shown.IsDisposed);
   Assert.Equal(new[] { "Missions 1", "Missions 2", "Races", "Safehouses", "Map" }, tabs);
   Assert.Equal(new[] { "&Open Savefile", "-", "E&xit" }, menu);
