@@ -67,7 +67,9 @@ public class MapTests : IDisposable
  [Fact]
  public void PickupItemsDrawEachItemNotCollectedInItsKindsColour()
  {
-  Savefile.Read(form, Savefile.Write(26, Savefile.Variables(), null, Savefile.Items(
+  Savefile.Read(form, Savefile.Write(26, Savefile.Variables(), Savefile.Jumps(
+   new float[] { -1500, 1000, -1000, 1500, 0, 0, 0, 0, 0, 0, 0, 0 },
+   new float[] { 500, 500, 1000, 1000, 0, 0, 0, 0, 0, 0, 1, 0 }), Savefile.Items(
    new float[] { -2500, 2500, 1, 0 }, new float[] { 2500, 2500, 2, 0 },
    new float[] { 2500, -2500, 3, 0 }, new float[] { -2500, -2500, 4, 0 },
    new float[] { 1000, 1000, 1, 1 })));
@@ -82,12 +84,17 @@ public class MapTests : IDisposable
   AssertColour(Color.Magenta, At(2500, -2500));
   AssertColour(Color.Yellow, At(-2500, -2500));
   AssertColour(Color.White, At(1000, 1000));
+  Check("checkBox1", false);
   Check("checkBox2", false);
+  AssertColour(Color.White, At(-2500, 2500));
   AssertColour(Color.White, At(2500, 2500));
 
+  // Back in Unique Jumps, the start zones have no box and are drawn whatever checkBox1 and 2 hold.
   mode.SelectedIndex = 0;
   Assert.Equal(new[] { "Not Found", "Found, Not Done", "Landing Zone", "Camera" }, Legend());
   Assert.False(Savefile.Get<CheckBox>(form, "checkBox1").Visible || Savefile.Get<CheckBox>(form, "checkBox2").Visible);
+  AssertColour(Color.Red, At(-1250, 1250));
+  AssertColour(Color.Blue, At(750, 750));
  }
 
  string[] Legend()
@@ -102,6 +109,8 @@ public class MapTests : IDisposable
    new float[] { 0, 0, 0, 0, 0, 0, 0, 0, 1500, 1500, 1, 0 })));
   Check("checkBox4", true);
   Savefile.Get<HScrollBar>(form, "mapZoomScrollBar").Value = 25;
+  // As in the running program, the message loop handles what the resize sent before Left is read.
+  Application.DoEvents();
 
   Assert.Equal(new Size(384, 384), map.Size);
   Assert.Equal((Savefile.Get<Panel>(form, "mapPanel").Width - 384) / 2, map.Left);

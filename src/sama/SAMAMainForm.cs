@@ -125,11 +125,8 @@ namespace sama
      {
       continue;
      }
-     bool found = *(int*)(jump + 10) != 0;
-     if (found ? checkBox2.Checked : checkBox1.Checked)
-     {
-      fillArea(e.Graphics, found ? label401.BackColor : label400.BackColor, jump[0], jump[1], jump[2], jump[3]);
-     }
+     // The start zone has no box in this mode: red when not found, blue when found.
+     fillArea(e.Graphics, *(int*)(jump + 10) != 0 ? label401.BackColor : label400.BackColor, jump[0], jump[1], jump[2], jump[3]);
      if (checkBox3.Checked)
      {
       fillArea(e.Graphics, label402.BackColor, jump[4], jump[5], jump[6], jump[7]);
@@ -161,7 +158,8 @@ namespace sama
 
   private void mapPictureBox_Resize(object sender, System.EventArgs e)
   {
-   positionMap();
+   // Under Mono the size change still moves the picture box after this event: centre it once that is handled.
+   BeginInvoke(new MethodInvoker(positionMap));
   }
 
   private void mapPanel_Resize(object sender, System.EventArgs e)
