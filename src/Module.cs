@@ -92,9 +92,10 @@ unsafe partial class Module
 		}
 		void* map = CreateFileMappingA(file, null, 0x08000002, 0, 0, null);
 		*(int*)((byte*)source + 4) = (int)map;
-		if (map == (void*)-1)
+		if (map == null)
 		{
 			*(int*)((byte*)source + 20) = (int)GetLastError();
+			*(int*)((byte*)source + 4) = -1;
 			CloseHandle(file);
 			return -3;
 		}
@@ -106,7 +107,7 @@ unsafe partial class Module
 		{
 			*(int*)((byte*)source + 20) = (int)GetLastError();
 			CloseHandle((void*)*(int*)((byte*)source + 4));
-			*(int*)((byte*)source + 4) = 0;
+			*(int*)((byte*)source + 4) = -1;
 			return -4;
 		}
 

@@ -42,10 +42,17 @@ unsigned int GetFileSize(void *file, unsigned int *high)
 	return (unsigned int)st.st_size;
 }
 
-/* The mapping is a second descriptor of the file, so that the file's own handle may be closed. */
+/* The mapping is a second descriptor of the file, so that the file's own handle may be closed.
+ * As in KERNEL32, an empty file can't be mapped at its own size. */
 void *CreateFileMappingA(void *file, void *security, unsigned int protect, unsigned int size_high,
 		unsigned int size_low, const char *name)
 {
+	struct stat st;
+	if (size_high == 0 && size_low == 0 && fstat((int)(intptr_t)file, &st) == 0 && st.st_size == 0)
+	{
+		errno = EINVAL;
+		return fail(0);
+	}
 	int fd = dup((int)(intptr_t)file);
 	return fd < 0 ? fail(0) : (void *)(intptr_t)fd;
 }

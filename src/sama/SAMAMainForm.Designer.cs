@@ -293,7 +293,7 @@ namespace sama
 			// exitMenuItem
 			// 
 			exitMenuItem.Index = 2;
-			exitMenuItem.Shortcut = System.Windows.Forms.Shortcut.F4;
+			exitMenuItem.Shortcut = System.Windows.Forms.Shortcut.AltF4;
 			exitMenuItem.Text = "E&xit";
 			exitMenuItem.Click += new System.EventHandler(exitMenuItem_Click);
 			// 
