@@ -170,10 +170,8 @@ namespace sama
   private void mapZoomScrollBar_ValueChanged(object sender, System.EventArgs e)
   {
    // At a value of 100 the map is 1536 pixels square.
-   int num = mapZoomScrollBar.Value * 1536 / 100;
-   Size size = default(Size);
-   size = new Size(num, num);
-   mapPictureBox.Size = size;
+   int side = mapZoomScrollBar.Value * 1536 / 100;
+   mapPictureBox.Size = new Size(side, side);
   }
 
   private void checkBox_CheckedChanged(object sender, System.EventArgs e)
@@ -226,10 +224,8 @@ namespace sama
   {
    // World coordinates run -3000..3000 on both axes, and Y is flipped for screen rows. X=1500 on a
    // 1536-pixel map gives 0.75*1536 = 1152.
-   float num = mapPictureBox.Width;
-   float num2 = mapPictureBox.Height;
-   *x = (int)((X * 0.00016666666f + 0.5f) * num);
-   *y = (int)((0.5f - Y * 0.00016666666f) * num2);
+   *x = (int)((X * 0.00016666666f + 0.5f) * mapPictureBox.Width);
+   *y = (int)((0.5f - Y * 0.00016666666f) * mapPictureBox.Height);
   }
 
   /// <summary>
@@ -239,19 +235,17 @@ namespace sama
   /// </summary>
   private static unsafe void setMinimumRectangleSize(int* x1, int* y1, int* x2, int* y2)
   {
-   int num8;
-   if ( *x2 -  *x1 < 7)
+   if (*x2 - *x1 < 7)
    {
-    num8 = ( *x1 -  *x2 + 8) / 2;
-    *x2 =  *x2 + num8;
-    *x1 =  *x1 - num8;
+    int halfGrowth = (*x1 - *x2 + 8) / 2;
+    *x2 += halfGrowth;
+    *x1 -= halfGrowth;
    }
-   int num9;
-   if ( *y1 -  *y2 < 7)
+   if (*y1 - *y2 < 7)
    {
-    num9 = ( *y2 -  *y1 + 8) / 2;
-    *y1 =  *y1 + num9;
-    *y2 =  *y2 - num9;
+    int halfGrowth = (*y2 - *y1 + 8) / 2;
+    *y1 += halfGrowth;
+    *y2 -= halfGrowth;
    }
   }
  }
