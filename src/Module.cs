@@ -182,10 +182,10 @@ unsafe partial class Module
 			*(int*)((byte*)source + 20) = 1;
 			return null;
 		}
-		uint usageSectionChunkIndex = *(uint*)((byte*)source + 112);
-		if (usageSectionChunkIndex != 0xffffffff && (usageSectionChunkIndex + 109) <= *(uint*)((byte*)source + 12))
+		uint jumpChunkIndex = *(uint*)((byte*)source + 112);
+		if (jumpChunkIndex != 0xffffffff && (jumpChunkIndex + 109) <= *(uint*)((byte*)source + 12))
 		{
-			return (void*)(usageSectionChunkIndex + *(int*)((byte*)source + 8) + 9);
+			return (void*)(jumpChunkIndex + *(int*)((byte*)source + 8) + 9);
 		}
 		*(int*)((byte*)source + 20) = 2;
 		return null;
